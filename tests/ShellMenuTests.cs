@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Localization;
+using ShellMenu;
+using Xunit;
+
+public class ShellMenuTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
+    public ShellMenuTests()
+    {
+        Directory.CreateDirectory(folder);
+    }
+
+    public void Dispose()
+    {
+        Directory.Delete(folder, true);
+    }
+
+    static ContextMenuStrip RightClick(params string[] paths)
+    {
+        return new ArchiveContextMenu().QueryContextMenu(paths);
+    }
+
+    static int ItemCount(ContextMenuStrip menu)
+    {
+        Assert.Single(menu.Items);
+        return ((ToolStripMenuItem)menu.Items[0]).DropDownItems.Count;
+    }
+
+    string NewFile(string extension)
+    {
+        var path = Path.Combine(folder, Guid.NewGuid().ToString("N") + extension);
+        File.WriteAllText(path, "");
+        return path;
+    }
+
+    [Fact]
+    public void MenuIsOfferedForExactlyOneSelectedPath()
+    {
+        Assert.NotNull(RightClick(folder));
+        Assert.Null(RightClick(folder, NewFile(".txt")));
+    }
+
+    [Fact]
+    public void FolderMenuAddsRunScriptWhenEitherProjectFileIsThere()
+    {
+        Assert.Equal(2, ItemCount(RightClick(folder)));
+        File.WriteAllText(folder + StringResources.GetResourceString05(), "");
+        Assert.Equal(3, ItemCount(RightClick(folder)));
+        File.Delete(folder + StringResources.GetResourceString05());
+        File.WriteAllText(folder + StringResources.GetResourceString06(), "");
+        Assert.Equal(3, ItemCount(RightClick(folder)));
+    }
+
+    [Fact]
+    public void EachHandledExtensionGetsItsItemsWhateverItsCase()
+    {
+        Assert.Equal(6, ItemCount(RightClick(NewFile(StringResources.GetResourceString00().ToUpperInvariant()))));
+        Assert.Equal(2, ItemCount(RightClick(NewFile(StringResources.GetResourceString01().ToUpperInvariant()))));
+        Assert.Equal(2, ItemCount(RightClick(NewFile(StringResources.GetResourceString02()))));
+        Assert.Empty(RightClick(NewFile(".txt")).Items);
+    }
+}
