@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+namespace APKEasyTool
+{
+	internal static class Program
+	{
+		[STAThread]
+		private static void Main()
+		{
+			Application.Run(new MainForm());
+		}
+	}
+}
