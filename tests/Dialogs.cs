@@ -29,7 +29,7 @@ static class Dialogs
     public static void WriteScript(string path, string body)
     {
         File.WriteAllText(path, "#!/bin/sh\n" + body + "\n");
-        Process.Start("chmod", "+x " + path).WaitForExit();
+        Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
     }
 
     public static string WaitForFile(string path)

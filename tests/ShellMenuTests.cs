@@ -63,4 +63,37 @@ public class ShellMenuTests : IDisposable
         Assert.Equal(2, ItemCount(RightClick(NewFile(StringResources.GetResourceString02()))));
         Assert.Empty(RightClick(NewFile(".txt")).Items);
     }
+
+    static void Click(ContextMenuStrip menu, int item)
+    {
+        ((ToolStripMenuItem)menu.Items[0]).DropDownItems[item].PerformClick();
+    }
+
+    [Fact]
+    public void ClickingAnItemStartsTheMainProgramWithTheActionAndPath()
+    {
+        var script = Path.Combine(Path.GetDirectoryName(typeof(ArchiveContextMenu).Assembly.Location), StringResources.GetResourceString14());
+        var record = Path.Combine(folder, "record");
+        Dialogs.WriteScript(script, "printf '%s\\n' \"$@\" > " + record + ".part && mv " + record + ".part " + record);
+        try
+        {
+            Click(RightClick(folder), 1);
+            Assert.True(Dialogs.WaitForFile(record) == StringResources.GetResourceString22() + "\n" + folder + "\n");
+            File.Delete(record);
+
+            var file = NewFile(StringResources.GetResourceString02());
+            Click(RightClick(file), 1);
+            Assert.True(Dialogs.WaitForFile(record) == StringResources.GetResourceString23() + "\n" + file + "\n");
+        }
+        finally
+        {
+            File.Delete(script);
+        }
+    }
+
+    [Fact]
+    public void WithoutTheMainProgramAWarningShows()
+    {
+        Assert.Equal(1, Dialogs.Answer(() => Click(RightClick(folder), 1)));
+    }
 }
