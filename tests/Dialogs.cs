@@ -36,7 +36,6 @@ static class Dialogs
     {
         for (var i = 0; i < 100 && !File.Exists(path); i++)
             System.Threading.Thread.Sleep(100);
-        System.Threading.Thread.Sleep(300);
         return File.Exists(path) ? File.ReadAllText(path) : null;
     }
 }
