@@ -26,9 +26,10 @@ static class Dialogs
         return answered;
     }
 
-    public static void WriteScript(string path, string body)
+    // Writes a script that runs the command and moves its output whole into the record file.
+    public static void WriteRecorder(string path, string command, string record)
     {
-        File.WriteAllText(path, "#!/bin/sh\n" + body + "\n");
+        File.WriteAllText(path, "#!/bin/sh\n" + command + " > " + record + ".part && mv " + record + ".part " + record + "\n");
         Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
     }
 

@@ -111,7 +111,7 @@ public class MainFormTests : IDisposable
         Directory.CreateDirectory(bin);
         var stub = Path.GetFullPath(Path.Combine(Vars.getPath(), "../../../../stubs", StringTable.GetString13()));
         var listing = Path.Combine(bin, "listing");
-        Dialogs.WriteScript(Path.Combine(bin, StringTable.GetString13()), "\"" + stub + "\" \"$@\" > " + listing + ".part && mv " + listing + ".part " + listing);
+        Dialogs.WriteRecorder(Path.Combine(bin, StringTable.GetString13()), "\"" + stub + "\" \"$@\"", listing);
         var path = Environment.GetEnvironmentVariable("PATH");
         Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
         try

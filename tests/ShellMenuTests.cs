@@ -74,7 +74,7 @@ public class ShellMenuTests : IDisposable
     {
         var script = Path.Combine(Path.GetDirectoryName(typeof(ArchiveContextMenu).Assembly.Location), StringResources.GetResourceString14());
         var record = Path.Combine(folder, "record");
-        Dialogs.WriteScript(script, "printf '%s\\n' \"$@\" > " + record + ".part && mv " + record + ".part " + record);
+        Dialogs.WriteRecorder(script, "printf '%s\\n' \"$@\"", record);
         try
         {
             Click(RightClick(folder), 1);
