@@ -40,7 +40,7 @@ public class ShellMenuTests : IDisposable
     [Fact]
     public void MenuIsOfferedForExactlyOneSelectedPath()
     {
-        Assert.NotNull(RightClick(folder));
+        Assert.False(RightClick(folder).IsDisposed);
         Assert.Null(RightClick(folder, NewFile(".txt")));
     }
 

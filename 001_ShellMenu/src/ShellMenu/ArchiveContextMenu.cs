@@ -48,6 +48,7 @@ namespace ShellMenu
             // The old strip is disposed before it is replaced, so each showing releases the
             // previous items and images.
             menu.Dispose();
+            menu = new ContextMenuStrip();
             menu = CreateMenu();
         }
 
@@ -266,8 +267,9 @@ namespace ShellMenu
 
             scriptprocess.Start();
             // Waits at most 100 ms, so the shell is not held while the script runs. The script
-            // keeps running afterwards and its exit code is never read.
+            // keeps running afterwards and its exit code is never read; only the handle is released.
             scriptprocess.WaitForExit(100);
+            scriptprocess.Dispose();
         }
 
         #region Menus functions
