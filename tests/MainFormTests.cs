@@ -70,6 +70,9 @@ public class MainFormTests : IDisposable
         form.logComboBox2.SelectedItem = Vars.todayLog;
         Assert.Equal("today", form.richTextBoxLogs.Text);
         Assert.Equal(Vars.todayLog, form.logComboBox.Text);
+
+        form.logComboBox2.SelectedItem = olderLog;
+        Assert.Equal("older", form.richTextBoxLogs2.Text);
     }
 
     [Fact]
@@ -86,6 +89,13 @@ public class MainFormTests : IDisposable
         form.Close();
         Assert.False(File.Exists(Vars.logPath));
         Assert.Equal("older", File.ReadAllText(Path.Combine(logs, olderLog)));
+
+        // Today's log is not there yet, so picking it after an older one shows nothing of the older.
+        Open().logComboBox.SelectedItem = olderLog;
+        form.logComboBox.SelectedItem = Vars.todayLog;
+        Assert.Equal("", form.richTextBoxLogs.Text);
+        form.Close();
+        Assert.Equal("", File.ReadAllText(Vars.logPath));
     }
 
     [Fact]

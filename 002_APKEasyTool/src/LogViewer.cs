@@ -112,15 +112,17 @@ namespace APKEasyTool
 		{
 			try
 			{
-				// Reads the first box's text before the file read; a failed read is swallowed, so
-				// the box keeps its previous text and the other box is not synced.
+				// Reads the first box's text before the file read; a failed read, such as today's
+				// log not written yet, empties the box, and the other box is not synced.
 				_=mainForm.logComboBox.Text;
 				string text=File.ReadAllText(Path.GetDirectoryName(Vars.logPath)+StringTable.GetString436()+mainForm.logComboBox.Text,Encoding.UTF8);
 				mainForm.richTextBoxLogs.Text=text;
 				mainForm.logComboBox2.Text=mainForm.logComboBox.Text;
 			}
 			catch 
-			{}
+			{
+				mainForm.richTextBoxLogs.Text=StringTable.GetString1();
+			}
 			// Runs even when the read failed, so the caret always ends at the bottom of whatever
 			// text is shown.
 			mainForm.richTextBoxLogs.SelectionStart=mainForm.richTextBoxLogs.Text.Length;
@@ -133,14 +135,16 @@ namespace APKEasyTool
 			{
 				_=mainForm.logComboBox2.Text;
 				string text=File.ReadAllText(Path.GetDirectoryName(Vars.logPath)+StringTable.GetString436()+mainForm.logComboBox2.Text,Encoding.UTF8);
-				mainForm.richTextBoxLogs.Text=text;
+				mainForm.richTextBoxLogs2.Text=text;
 				// Mirrors the selection into the first box so both boxes name the same log file.
 				mainForm.logComboBox.Text=mainForm.logComboBox2.Text;
 			}
 			catch 
-			{}
-			mainForm.richTextBoxLogs.SelectionStart=mainForm.richTextBoxLogs.Text.Length;
-			mainForm.richTextBoxLogs.ScrollToCaret();
+			{
+				mainForm.richTextBoxLogs2.Text=StringTable.GetString1();
+			}
+			mainForm.richTextBoxLogs2.SelectionStart=mainForm.richTextBoxLogs2.Text.Length;
+			mainForm.richTextBoxLogs2.ScrollToCaret();
 		}
 		
 		internal void OpenLogFolder(object sender, EventArgs e)
