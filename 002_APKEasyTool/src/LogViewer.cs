@@ -112,9 +112,8 @@ namespace APKEasyTool
 		{
 			try
 			{
-				// Reads the first box's text before the file read; a failed read, such as today's
-				// log not written yet, empties the box, and the other box is not synced.
-				_=mainForm.logComboBox.Text;
+				// A failed read, such as today's log not written yet, empties the box, and the
+				// other box is not synced.
 				string text=File.ReadAllText(Path.GetDirectoryName(Vars.logPath)+StringTable.GetString436()+mainForm.logComboBox.Text,Encoding.UTF8);
 				mainForm.richTextBoxLogs.Text=text;
 				mainForm.logComboBox2.Text=mainForm.logComboBox.Text;
@@ -133,7 +132,6 @@ namespace APKEasyTool
 		{
 			try
 			{
-				_=mainForm.logComboBox2.Text;
 				string text=File.ReadAllText(Path.GetDirectoryName(Vars.logPath)+StringTable.GetString436()+mainForm.logComboBox2.Text,Encoding.UTF8);
 				mainForm.richTextBoxLogs2.Text=text;
 				// Mirrors the selection into the first box so both boxes name the same log file.
